@@ -1,0 +1,7 @@
+namespace RalbeTra {
+    public class Add : IOperation {
+        public int eval (int a, int b) {
+            return a + b;
+        }
+    }
+}

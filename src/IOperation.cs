@@ -1,0 +1,5 @@
+namespace RalbeTra {
+    public interface IOperation {
+        int eval (int a, int b);
+    }
+}
