@@ -47,5 +47,11 @@ namespace RalbeTra {
             Assert.AreEqual (6, this.m.eval (3, 2));
             this.a.Verify ("3x2");
         }
+        [Test]
+        public void test_03() {
+            Multi multi = new Multi();
+            multi.SetOperation (new Add());
+            Assert.AreEqual (12, multi.eval (-3, -4));
+        }
     }
 }
